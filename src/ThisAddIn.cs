@@ -61,6 +61,11 @@ namespace ValbeRel
             else
                 this.Application.ActiveWindow.Close();
         }
+
+        private string exclusionCracteres(string valeur)
+        {
+            return valeur.Replace("'", "").Replace("\"", "").Replace(";", "").Trim();
+        }
     }
 
     public class SqlBase

@@ -3185,292 +3185,44 @@ namespace ValbeRel.ServiceReference1 {
         }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="PriviVo")]
     [System.Xml.Serialization.XmlRootAttribute("getServiceCpta", Namespace="PriviVo", IsNullable=false)]
     public partial class getServiceCptaRequestBody {
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string nomBase;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string login;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string mdp;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string nomServeur;
-        
-        public getServiceCptaRequestBody() {
-        }
-        
-        public getServiceCptaRequestBody(string nomBase, string login, string mdp, string nomServeur) {
-            this.nomBase = nomBase;
-            this.login = login;
-            this.mdp = mdp;
-            this.nomServeur = nomServeur;
-        }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="PriviVo")]
     [System.Xml.Serialization.XmlRootAttribute("getListeContactSelonType", Namespace="PriviVo", IsNullable=false)]
     public partial class getListeContactSelonTypeRequestBody {
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string nomBase;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string login;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string mdp;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string nomServeur;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string critere;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string ctnum;
-        
-        public getListeContactSelonTypeRequestBody() {
-        }
-        
-        public getListeContactSelonTypeRequestBody(string nomBase, string login, string mdp, string nomServeur, string critere, string ctnum) {
-            this.nomBase = nomBase;
-            this.login = login;
-            this.mdp = mdp;
-            this.nomServeur = nomServeur;
-            this.critere = critere;
-            this.ctnum = ctnum;
-        }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="PriviVo")]
     [System.Xml.Serialization.XmlRootAttribute("getListeContactSelonTypeMulti", Namespace="PriviVo", IsNullable=false)]
     public partial class getListeContactSelonTypeMultiRequestBody {
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string nomBase;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string login;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string mdp;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string nomServeur;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string type;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string service;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string ctnum;
-        
-        public getListeContactSelonTypeMultiRequestBody() {
-        }
-        
-        public getListeContactSelonTypeMultiRequestBody(string nomBase, string login, string mdp, string nomServeur, string type, string service, string ctnum) {
-            this.nomBase = nomBase;
-            this.login = login;
-            this.mdp = mdp;
-            this.nomServeur = nomServeur;
-            this.type = type;
-            this.service = service;
-            this.ctnum = ctnum;
-        }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="PriviVo")]
     [System.Xml.Serialization.XmlRootAttribute("testServeurComplement", Namespace="PriviVo", IsNullable=false)]
     public partial class testServeurComplementRequestBody {
-        
-        public testServeurComplementRequestBody() {
-        }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="PriviVo")]
     [System.Xml.Serialization.XmlRootAttribute("getAllContactTiersSage", Namespace="PriviVo", IsNullable=false)]
     public partial class getAllContactTiersSageRequestBody {
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string nomBase;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string login;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string mdp;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string nomServeur;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string critere;
-        
-        public getAllContactTiersSageRequestBody() {
-        }
-        
-        public getAllContactTiersSageRequestBody(string nomBase, string login, string mdp, string nomServeur, string critere) {
-            this.nomBase = nomBase;
-            this.login = login;
-            this.mdp = mdp;
-            this.nomServeur = nomServeur;
-            this.critere = critere;
-        }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="PriviVo")]
     [System.Xml.Serialization.XmlRootAttribute("getAllContactSurTiersSage", Namespace="PriviVo", IsNullable=false)]
     public partial class getAllContactSurTiersSageRequestBody {
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string nomBase;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string login;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string mdp;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string nomServeur;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string critere;
-        
-        public getAllContactSurTiersSageRequestBody() {
-        }
-        
-        public getAllContactSurTiersSageRequestBody(string nomBase, string login, string mdp, string nomServeur, string critere) {
-            this.nomBase = nomBase;
-            this.login = login;
-            this.mdp = mdp;
-            this.nomServeur = nomServeur;
-            this.critere = critere;
-        }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="PriviVo")]
     [System.Xml.Serialization.XmlRootAttribute("verifRequeteSignet", Namespace="PriviVo", IsNullable=false)]
     public partial class verifRequeteSignetRequestBody {
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string nomBase;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string login;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string mdp;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string requete;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string nomServeur;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string codeSignet;
-        
-        public verifRequeteSignetRequestBody() {
-        }
-        
-        public verifRequeteSignetRequestBody(string nomBase, string login, string mdp, string requete, string nomServeur, string codeSignet) {
-            this.nomBase = nomBase;
-            this.login = login;
-            this.mdp = mdp;
-            this.requete = requete;
-            this.nomServeur = nomServeur;
-            this.codeSignet = codeSignet;
-        }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="PriviVo")]
     [System.Xml.Serialization.XmlRootAttribute("getCBMArq", Namespace="PriviVo", IsNullable=false)]
     public partial class getCBMArqRequestBody {
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string nomBase;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string login;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string mdp;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string dotype;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string dopiece;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string nomServeur;
-        
-        public getCBMArqRequestBody() {
-        }
-        
-        public getCBMArqRequestBody(string nomBase, string login, string mdp, string dotype, string dopiece, string nomServeur) {
-            this.nomBase = nomBase;
-            this.login = login;
-            this.mdp = mdp;
-            this.dotype = dotype;
-            this.dopiece = dopiece;
-            this.nomServeur = nomServeur;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -4457,353 +4209,39 @@ namespace ValbeRel.ServiceReference1 {
         }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="PriviVo")]
     [System.Xml.Serialization.XmlRootAttribute("getAllContactParam", Namespace="PriviVo", IsNullable=false)]
     public partial class getAllContactParamRequestBody {
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string nomBase;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string login;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string mdp;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string nomServeur;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string dateDebutMEF;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string dateFinMEF;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public int startparam;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public int limitparam;
-        
-        public getAllContactParamRequestBody() {
-        }
-        
-        public getAllContactParamRequestBody(string nomBase, string login, string mdp, string nomServeur, string dateDebutMEF, string dateFinMEF, int startparam, int limitparam) {
-            this.nomBase = nomBase;
-            this.login = login;
-            this.mdp = mdp;
-            this.nomServeur = nomServeur;
-            this.dateDebutMEF = dateDebutMEF;
-            this.dateFinMEF = dateFinMEF;
-            this.startparam = startparam;
-            this.limitparam = limitparam;
-        }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="PriviVo")]
     [System.Xml.Serialization.XmlRootAttribute("getDetailArticleCritere", Namespace="PriviVo", IsNullable=false)]
     public partial class getDetailArticleCritereRequestBody {
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string nomBase;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string login;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string mdp;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string nomServeur;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string critere;
-        
-        public getDetailArticleCritereRequestBody() {
-        }
-        
-        public getDetailArticleCritereRequestBody(string nomBase, string login, string mdp, string nomServeur, string critere) {
-            this.nomBase = nomBase;
-            this.login = login;
-            this.mdp = mdp;
-            this.nomServeur = nomServeur;
-            this.critere = critere;
-        }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="PriviVo")]
     [System.Xml.Serialization.XmlRootAttribute("getAllArticleParam", Namespace="PriviVo", IsNullable=false)]
     public partial class getAllArticleParamRequestBody {
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string nomBase;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string login;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string mdp;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string nomServeur;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string dateDebutMEF;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string dateFinMEF;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public int startparam;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public int limitparam;
-        
-        public getAllArticleParamRequestBody() {
-        }
-        
-        public getAllArticleParamRequestBody(string nomBase, string login, string mdp, string nomServeur, string dateDebutMEF, string dateFinMEF, int startparam, int limitparam) {
-            this.nomBase = nomBase;
-            this.login = login;
-            this.mdp = mdp;
-            this.nomServeur = nomServeur;
-            this.dateDebutMEF = dateDebutMEF;
-            this.dateFinMEF = dateFinMEF;
-            this.startparam = startparam;
-            this.limitparam = limitparam;
-        }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="PriviVo")]
     [System.Xml.Serialization.XmlRootAttribute("getAllContactParamFrsCodial", Namespace="PriviVo", IsNullable=false)]
     public partial class getAllContactParamFrsCodialRequestBody {
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string nomBase;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string login;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string mdp;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string nomServeur;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string dateDebutMEF;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string dateFinMEF;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public int startparam;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public int limitparam;
-        
-        public getAllContactParamFrsCodialRequestBody() {
-        }
-        
-        public getAllContactParamFrsCodialRequestBody(string nomBase, string login, string mdp, string nomServeur, string dateDebutMEF, string dateFinMEF, int startparam, int limitparam) {
-            this.nomBase = nomBase;
-            this.login = login;
-            this.mdp = mdp;
-            this.nomServeur = nomServeur;
-            this.dateDebutMEF = dateDebutMEF;
-            this.dateFinMEF = dateFinMEF;
-            this.startparam = startparam;
-            this.limitparam = limitparam;
-        }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="PriviVo")]
     [System.Xml.Serialization.XmlRootAttribute("getAllContactParamCodial", Namespace="PriviVo", IsNullable=false)]
     public partial class getAllContactParamCodialRequestBody {
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string nomBase;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string login;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string mdp;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string nomServeur;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string dateDebutMEF;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string dateFinMEF;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public int startparam;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public int limitparam;
-        
-        public getAllContactParamCodialRequestBody() {
-        }
-        
-        public getAllContactParamCodialRequestBody(string nomBase, string login, string mdp, string nomServeur, string dateDebutMEF, string dateFinMEF, int startparam, int limitparam) {
-            this.nomBase = nomBase;
-            this.login = login;
-            this.mdp = mdp;
-            this.nomServeur = nomServeur;
-            this.dateDebutMEF = dateDebutMEF;
-            this.dateFinMEF = dateFinMEF;
-            this.startparam = startparam;
-            this.limitparam = limitparam;
-        }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="PriviVo")]
     [System.Xml.Serialization.XmlRootAttribute("getAllArticleParamCodial", Namespace="PriviVo", IsNullable=false)]
     public partial class getAllArticleParamCodialRequestBody {
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string nomBase;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string login;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string mdp;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string nomServeur;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string dateDebutMEF;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string dateFinMEF;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public int startparam;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public int limitparam;
-        
-        public getAllArticleParamCodialRequestBody() {
-        }
-        
-        public getAllArticleParamCodialRequestBody(string nomBase, string login, string mdp, string nomServeur, string dateDebutMEF, string dateFinMEF, int startparam, int limitparam) {
-            this.nomBase = nomBase;
-            this.login = login;
-            this.mdp = mdp;
-            this.nomServeur = nomServeur;
-            this.dateDebutMEF = dateDebutMEF;
-            this.dateFinMEF = dateFinMEF;
-            this.startparam = startparam;
-            this.limitparam = limitparam;
-        }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="PriviVo")]
     [System.Xml.Serialization.XmlRootAttribute("getAllInfoDocumentVente2Codial", Namespace="PriviVo", IsNullable=false)]
     public partial class getAllInfoDocumentVente2CodialRequestBody {
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string nomBase;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string login;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string mdp;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string nomServeur;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string dateDebutMEF;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string dateFinMEF;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public int startparam;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public int limitparam;
-        
-        public getAllInfoDocumentVente2CodialRequestBody() {
-        }
-        
-        public getAllInfoDocumentVente2CodialRequestBody(string nomBase, string login, string mdp, string nomServeur, string dateDebutMEF, string dateFinMEF, int startparam, int limitparam) {
-            this.nomBase = nomBase;
-            this.login = login;
-            this.mdp = mdp;
-            this.nomServeur = nomServeur;
-            this.dateDebutMEF = dateDebutMEF;
-            this.dateFinMEF = dateFinMEF;
-            this.startparam = startparam;
-            this.limitparam = limitparam;
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -5135,55 +4573,8 @@ namespace ValbeRel.ServiceReference1 {
         }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="PriviVo")]
     [System.Xml.Serialization.XmlRootAttribute("getAllInfoDocumentVente2", Namespace="PriviVo", IsNullable=false)]
     public partial class getAllInfoDocumentVente2RequestBody {
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string nomBase;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string login;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string mdp;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string nomServeur;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string dateDebutMEF;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string dateFinMEF;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public int startparam;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public int limitparam;
-        
-        public getAllInfoDocumentVente2RequestBody() {
-        }
-        
-        public getAllInfoDocumentVente2RequestBody(string nomBase, string login, string mdp, string nomServeur, string dateDebutMEF, string dateFinMEF, int startparam, int limitparam) {
-            this.nomBase = nomBase;
-            this.login = login;
-            this.mdp = mdp;
-            this.nomServeur = nomServeur;
-            this.dateDebutMEF = dateDebutMEF;
-            this.dateFinMEF = dateFinMEF;
-            this.startparam = startparam;
-            this.limitparam = limitparam;
-        }
     }
 }

@@ -25,15 +25,23 @@ namespace ValbeRel.ServiceReference1 {
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.velsatec.fr/")]
     public partial class getServiceCptaRequestBody {
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string nomBase;
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string login;
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string mdp;
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
         public string nomServeur;
         
@@ -71,21 +79,33 @@ namespace ValbeRel.ServiceReference1 {
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.velsatec.fr/")]
     public partial class getListeContactSelonTypeRequestBody {
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string nomBase;
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string login;
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string mdp;
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
         public string nomServeur;
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
         public string critere;
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=5)]
         public string ctnum;
         
@@ -142,24 +162,38 @@ namespace ValbeRel.ServiceReference1 {
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.velsatec.fr/")]
     public partial class getListeContactSelonTypeMultiRequestBody {
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string nomBase;
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string login;
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string mdp;
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
         public string nomServeur;
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
         public string type;
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=5)]
         public string service;
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=6)]
         public string ctnum;
         
@@ -261,18 +295,28 @@ namespace ValbeRel.ServiceReference1 {
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.velsatec.fr/")]
     public partial class getAllContactTiersSageRequestBody {
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string nomBase;
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string login;
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string mdp;
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
         public string nomServeur;
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
         public string critere;
         
@@ -311,18 +355,28 @@ namespace ValbeRel.ServiceReference1 {
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.velsatec.fr/")]
     public partial class getAllContactSurTiersSageRequestBody {
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string nomBase;
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string login;
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string mdp;
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
         public string nomServeur;
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
         public string critere;
         
@@ -378,21 +432,33 @@ namespace ValbeRel.ServiceReference1 {
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.velsatec.fr/")]
     public partial class verifRequeteSignetRequestBody {
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string nomBase;
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string login;
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string mdp;
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
         public string requete;
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
         public string nomServeur;
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=5)]
         public string codeSignet;
         
@@ -432,21 +498,33 @@ namespace ValbeRel.ServiceReference1 {
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.velsatec.fr/")]
     public partial class getCBMArqRequestBody {
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string nomBase;
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string login;
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string mdp;
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
         public string dotype;
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
         public string dopiece;
         
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=5)]
         public string nomServeur;
         
@@ -461,6 +539,29 @@ namespace ValbeRel.ServiceReference1 {
             this.dopiece = dopiece;
             this.nomServeur = nomServeur;
         }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.services.example/", ConfigurationName="ServiceReference1.ServiceSoapLight")]
+    public interface ServiceSoapLight {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.services.example/getServiceCpta", ReplyAction="*")]
+        ValbeRel.ServiceReference1.getServiceCptaResponse getServiceCpta(ValbeRel.ServiceReference1.getServiceCptaRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.services.example/getListeContactSelonType", ReplyAction="*")]
+        ValbeRel.ServiceReference1.getListeContactSelonTypeResponse getListeContactSelonType(ValbeRel.ServiceReference1.getListeContactSelonTypeRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.services.example/getListeContactSelonTypeMulti", ReplyAction="*")]
+        ValbeRel.ServiceReference1.getListeContactSelonTypeMultiResponse getListeContactSelonTypeMulti(ValbeRel.ServiceReference1.getListeContactSelonTypeMultiRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.services.example/testServeurComplement", ReplyAction="*")]
+        ValbeRel.ServiceReference1.testServeurComplementResponse testServeurComplement(ValbeRel.ServiceReference1.testServeurComplementRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.services.example/getAllContactSurTiersSage", ReplyAction="*")]
+        ValbeRel.ServiceReference1.getAllContactSurTiersSageResponse getAllContactSurTiersSage(ValbeRel.ServiceReference1.getAllContactSurTiersSageRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.services.example/verifRequeteSignet", ReplyAction="*")]
+        ValbeRel.ServiceReference1.verifRequeteSignetResponse verifRequeteSignet(ValbeRel.ServiceReference1.verifRequeteSignetRequest request);
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -583,7 +684,7 @@ namespace ValbeRel.ServiceReference1 {
             return base.Channel.verifRequeteSignet(request);
         }
         
-        public bool verifRequeteSignet(string nomBase, string login, string mdp, string requete, string nomServeur, string codeSignet) {
+        public string verifRequeteSignet(string nomBase, string login, string mdp, string requete, string nomServeur, string codeSignet) {
             ValbeRel.ServiceReference1.verifRequeteSignetRequest inValue = new ValbeRel.ServiceReference1.verifRequeteSignetRequest();
             inValue.Body = new ValbeRel.ServiceReference1.verifRequeteSignetRequestBody();
             inValue.Body.nomBase = nomBase;

@@ -44,27 +44,43 @@ namespace ValbeRel.ServiceReference1 {
     [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.velsatec.example/")]
     public partial class getAllInfoDocumentVente2CodialRequestBody {
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string nomBase;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string login;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string mdp;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
         public string nomServeur;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
         public string dateDebutMEF;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=5)]
         public string dateFinMEF;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(Order=6)]
         public int startparam;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(Order=7)]
         public int limitparam;
         
@@ -108,27 +124,43 @@ namespace ValbeRel.ServiceReference1 {
     [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.velsatec.example/")]
     public partial class getAllArticleParamCodialRequestBody {
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string nomBase;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string login;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string mdp;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
         public string nomServeur;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
         public string dateDebutMEF;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=5)]
         public string dateFinMEF;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(Order=6)]
         public int startparam;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(Order=7)]
         public int limitparam;
         
@@ -172,27 +204,43 @@ namespace ValbeRel.ServiceReference1 {
     [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.velsatec.example/")]
     public partial class getAllContactParamCodialRequestBody {
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string nomBase;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string login;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string mdp;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
         public string nomServeur;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
         public string dateDebutMEF;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=5)]
         public string dateFinMEF;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(Order=6)]
         public int startparam;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(Order=7)]
         public int limitparam;
         
@@ -236,27 +284,43 @@ namespace ValbeRel.ServiceReference1 {
     [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.velsatec.example/")]
     public partial class getAllContactParamFrsCodialRequestBody {
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string nomBase;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string login;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string mdp;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
         public string nomServeur;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
         public string dateDebutMEF;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=5)]
         public string dateFinMEF;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(Order=6)]
         public int startparam;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(Order=7)]
         public int limitparam;
         
@@ -300,27 +364,43 @@ namespace ValbeRel.ServiceReference1 {
     [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.velsatec.example/")]
     public partial class getAllArticleParamRequestBody {
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string nomBase;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string login;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string mdp;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
         public string nomServeur;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
         public string dateDebutMEF;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=5)]
         public string dateFinMEF;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(Order=6)]
         public int startparam;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(Order=7)]
         public int limitparam;
         
@@ -400,18 +480,28 @@ namespace ValbeRel.ServiceReference1 {
     [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.velsatec.example/")]
     public partial class getDetailArticleCritereRequestBody {
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string nomBase;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string login;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string mdp;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
         public string nomServeur;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
         public string critere;
         
@@ -488,27 +578,43 @@ namespace ValbeRel.ServiceReference1 {
     [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.velsatec.example/")]
     public partial class getAllContactParamRequestBody {
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string nomBase;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string login;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public string mdp;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
         public string nomServeur;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
         public string dateDebutMEF;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=5)]
         public string dateFinMEF;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(Order=6)]
         public int startparam;
         
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute(Order=7)]
         public int limitparam;
         
