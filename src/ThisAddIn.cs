@@ -16,7 +16,7 @@ namespace ValbeRel
 
         private void Telecharger_Startup(object sender, System.EventArgs e)
         {
-
+            initialiserConfig();
         }
 
         private void Telecharger_Shutdown(object sender, System.EventArgs e)
