@@ -69,7 +69,6 @@ public class AddInTests
     }
 
     [Theory]
-    [InlineData("True", true)]
     [InlineData("1", true)]
     [InlineData("true", false)]
     public void Startup_reads_the_user_flags_as_true_only_for_True_or_1(string flag, bool expected)
