@@ -1,5 +1,5 @@
 // Plays Word's part for the add-in, then shows the service clients in use.
-// Run it from a folder holding configx.xml, with the stand-in service started (see README.md).
+// Run it with the stand-in service started (see README.md); the add-in reads the configx.xml beside it.
 using System;
 using System.Text;
 using ValbeRel;

@@ -27,7 +27,7 @@ namespace ValbeRel
         public void initialiserConfig()
         {
             dsConfig.Reset();
-            dsConfig.ReadXml(Directory.GetCurrentDirectory() + "\\configx.xml");
+            dsConfig.ReadXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "configx.xml"));
             DataRow[] lesLignes = dsConfig.Tables[0].Select("Temoin = '1'");
             if (lesLignes.Length == 1)
             {

@@ -11,13 +11,13 @@ public class AddInTests
         + "<utinum>U7</utinum><utinom>Durand</utinom><utiprenom>Paul</utiprenom><seretrouver>{3}</seretrouver>"
         + "<modifierCategorie>{4}</modifierCategorie></Table>";
 
-    // Writes configx.xml in a fresh current directory, then starts the add-in as Word does.
+    // Writes configx.xml in the add-in's folder, then starts the add-in as Word does, from another current directory.
     static Telecharger Start(Microsoft.Office.Interop.Word.Application word, params string[] rows)
     {
         string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
         Directory.CreateDirectory(folder);
         Directory.SetCurrentDirectory(folder);
-        File.WriteAllText(Path.Combine(folder, "configx.xml"), "<NewDataSet>" + string.Concat(rows) + "</NewDataSet>");
+        File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "configx.xml"), "<NewDataSet>" + string.Concat(rows) + "</NewDataSet>");
         var addIn = new Telecharger(new Microsoft.Office.Tools.Word.ApplicationFactory(word));
         addIn.OnStartup();
         return addIn;
