@@ -138,7 +138,7 @@ namespace ValbeRel
         string utinom;
         string utiprenom;
         bool peutModifierCategorie;
-        bool seUtiliserCompteComptabojts;
+        bool seretrouver;
 
         public Utilisateur()
         {
@@ -146,16 +146,16 @@ namespace ValbeRel
             this.utinum = "";
             this.utinom = "";
             this.utiprenom = "";
-            this.seUtiliserCompteComptabojts = false;
+            this.seretrouver = false;
         }
 
-        public Utilisateur(string iduti, string utinum, string utinom, string utiprenom, bool seUtiliserCompteComptabojts, bool peutModifierCategorie)
+        public Utilisateur(string iduti, string utinum, string utinom, string utiprenom, bool seretrouver, bool peutModifierCategorie)
         {
             this.iduti = iduti;
             this.utinum = utinum;
             this.utinom = utinom;
             this.utiprenom = utiprenom;
-            this.seUtiliserCompteComptabojts = seUtiliserCompteComptabojts;
+            this.seretrouver = seretrouver;
             this.peutModifierCategorie = peutModifierCategorie;
         }
 
@@ -200,7 +200,7 @@ namespace ValbeRel
 
         public bool getSeretrouver()
         {
-            return seUtiliserCompteComptabojts;
+            return seretrouver;
         }
 
         public bool getModCategorie()
