@@ -55,7 +55,7 @@ namespace ValbeRel
                 if (laLigne["modifierCategorie"].ToString().Equals("True") || laLigne["modifierCategorie"].ToString().Equals("1"))
                     modifierCategorie = true;
                 leUtilisateur = new Utilisateur(exclusionCracteres(iduti), exclusionCracteres(utinum),exclusionCracteres(utinom),exclusionCracteres(utiprenom), seretrouver,modifierCategorie);
-                leLigneMe = laLigne.ToString();
+                leLigneMe = string.Join(";", laLigne.ItemArray);
                 
             }
             else

@@ -44,6 +44,7 @@ public class AddInTests
         Assert.True(user.getSeretrouver());
         Assert.False(user.getModCategorie());
         Assert.Equal("B", Field<string>(addIn, "usrConfig"));
+        Assert.Equal("B;1;BaseB;sa;secret;SAGE;SQL;7;U7;Durand;Paul;True;0", Field<string>(addIn, "leLigneMe"));
     }
 
     [Theory]
